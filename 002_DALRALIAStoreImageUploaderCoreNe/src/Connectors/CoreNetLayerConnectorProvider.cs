@@ -54,7 +54,9 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                         ProxyCredentialType = HttpProxyCredentialType.Basic,
                         Realm = String.Empty
                     },
-                    Message = new BasicHttpMessageSecurity
+                    // Sets the object that BasicHttpSecurity holds: Mono keeps the constructor of
+                    // BasicHttpMessageSecurity internal.
+                    Message =
                     {
                         ClientCredentialType = BasicHttpMessageCredentialType.UserName,
                         AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default
@@ -93,7 +95,7 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                     ProxyCredentialType = HttpProxyCredentialType.Basic,
                     Realm = String.Empty
                 },
-                Message = new BasicHttpMessageSecurity
+                Message =
                 {
                     ClientCredentialType = BasicHttpMessageCredentialType.UserName,
                     AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default
