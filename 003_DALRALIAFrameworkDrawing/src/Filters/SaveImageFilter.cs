@@ -1,4 +1,7 @@
 using System;
+using System.Drawing.Imaging;
+using System.Linq;
+using System.Reflection;
 
 namespace DALRALIA.Framework.Drawing.Filters
 {
@@ -22,9 +25,14 @@ namespace DALRALIA.Framework.Drawing.Filters
 
         public override void DoProcess(ImageContext context)
         {
+            // The named format of the input, such as ImageFormat.Png: Mono gives a name only to
+            // those, and the connectors write the name into the content type.
+            var format = context.InputImage.Image.RawFormat;
+            format = typeof(ImageFormat).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Select(x => (ImageFormat)x.GetValue(null)).FirstOrDefault(x => x.Guid == format.Guid) ?? format;
+
             context.Response.TraceResponse(context.Settings.ConnectorProvider.TryUploadImage(
-                context.FilePath, context.OutputImage, context.InputImage.Image.RawFormat, context,
-                KeepOnlyImage, ReplaceExistingImage));
+                context.FilePath, context.OutputImage, format, context, KeepOnlyImage, ReplaceExistingImage));
         }
     }
 }
