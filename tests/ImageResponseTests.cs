@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DALRALIA.Framework.Drawing;
 using Xunit;
 
@@ -28,7 +29,7 @@ namespace DALRALIA.Store.ImageUploader.Tests
             var taker = new ImageResponse();
             taker.TraceResponse(other);
             Assert.False(taker.IsValid);
-            Assert.Equal(new[] { "Tentativa 10: falhou", "Url inválida" }, Array.ConvertAll(new[] { 0, 1 }, x => taker.Messages[x].Text));
+            Assert.Equal(new[] { "Tentativa 10: falhou", "Url inválida" }, taker.Messages.Select(x => x.Text));
         }
     }
 }

@@ -25,30 +25,30 @@ namespace DALRALIA.Framework.Drawing.Filters
 
         public override void DoProcess(ImageContext context)
         {
-            var bitmap = new Bitmap(context.OutputImage.Image);
-            int width = bitmap.Width, height = bitmap.Height;
-            var pixels = new int[width * height];
-            var data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
-            Marshal.Copy(data.Scan0, pixels, 0, pixels.Length);
-            bitmap.UnlockBits(data);
+            using (var bitmap = new Bitmap(context.OutputImage.Image))
+            {
+                int width = bitmap.Width, height = bitmap.Height;
+                var pixels = new int[width * height];
+                var data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+                Marshal.Copy(data.Scan0, pixels, 0, pixels.Length);
+                bitmap.UnlockBits(data);
 
-            var background = Color.FromKnownColor(BackgroundColor).ToArgb();
-            int left = width, right = -1, top = height, bottom = -1;
-            for (var y = 0; y < height; y++)
-                for (var x = 0; x < width; x++)
-                    if (pixels[y * width + x] != background)
-                    {
-                        left = Math.Min(left, x);
-                        right = Math.Max(right, x);
-                        top = Math.Min(top, y);
-                        bottom = Math.Max(bottom, y);
-                    }
+                var background = Color.FromKnownColor(BackgroundColor).ToArgb();
+                int left = width, right = -1, top = height, bottom = -1;
+                for (var y = 0; y < height; y++)
+                    for (var x = 0; x < width; x++)
+                        if (pixels[y * width + x] != background)
+                        {
+                            left = Math.Min(left, x);
+                            right = Math.Max(right, x);
+                            top = Math.Min(top, y);
+                            bottom = Math.Max(bottom, y);
+                        }
 
-            // An image wholly of the background colour has nothing to keep and stays as it is.
-            if (right < 0)
-                return;
-
-            context.OutputImage.Image = bitmap.Clone(Rectangle.FromLTRB(left, top, right + 1, bottom + 1), bitmap.PixelFormat);
+                // An image wholly of the background colour has nothing to keep and stays as it is.
+                if (right >= 0)
+                    context.OutputImage.Image = bitmap.Clone(Rectangle.FromLTRB(left, top, right + 1, bottom + 1), bitmap.PixelFormat);
+            }
         }
     }
 }
