@@ -105,6 +105,9 @@ namespace DALRALIA.Store.ImageUploader.Tests
                 Assert.StartsWith("Erro: ", wrong[0]);
                 Assert.Equal(new[] { "Erro: Url inválida" }, test("", "segredo"));
                 Assert.Equal(new[] { "Erro: Url inválida" }, test("www.exemplo.com/catalogo", "segredo"));
+                // Plain HTTP beyond this machine would carry the password in clear: refused before
+                // any connection.
+                Assert.Equal(new[] { "Erro: Url inválida: use https" }, test("http://catalogo.example/", "segredo"));
             }
         }
 
@@ -150,14 +153,18 @@ namespace DALRALIA.Store.ImageUploader.Tests
         }
 
         [Fact]
-        public void ANonNumericProductIdFailsAfterTheRetriesWithTheErrorTraced()
+        public void AnUploadFailsAfterTheRetriesWhenItThrowsAndAtOnceWhenTheServiceRefusesIt()
         {
-            string input;
+            string input, refused;
             var log = Process("sem-id.png", out input, Map("ProductID", "abc"), new SaveImageFilter());
+            var refusedLog = Process("sem-produto.png", out refused, Map("ProductID", "999"), new SaveImageFilter());
 
             Assert.Contains(log, x => x.StartsWith("Erro: Erro ao realizar o upload. Tentativa: 10: "));
             Assert.Equal(10, log.Count(x => x.StartsWith("Informação: Conectando em ")));
             Assert.Empty(standIn.Requests(input));
+            // A save that the service reports as failed is an error, sent once.
+            Assert.Contains("Erro: Upload recusado pelo serviço. Produto: 999", refusedLog);
+            Assert.Equal(1, refusedLog.Count(x => x.StartsWith("Informação: Conectando em ")));
         }
     }
 }

@@ -163,10 +163,13 @@ namespace CoreNetCatalogStandIn
 
         /// <summary>
         /// Writes the image into the media folder and adds a line for the request to requests.txt
-        /// there.
+        /// there; a ProductID that is no product of the catalog is refused, with IsValid false.
         /// </summary>
         private static SaveCatalogMediaResponse SaveCatalogMedia(SaveCatalogMediaRequest request)
         {
+            if (!catalog.Elements("product").Any(x => (int)x.Attribute("ProductID") == request.ProductID))
+                return new SaveCatalogMediaResponse { IsValid = false };
+
             var file = request.Image.EncodedBase64File;
             File.WriteAllBytes(Path.Combine(mediaFolder, Path.GetFileName(file.FileName)), Convert.FromBase64String(file.ContentFileEncodedBase64));
 

@@ -118,8 +118,12 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
 
             // The scheme of the final address, compared ignoring case, picks the binding: "https:"
             // gets Transport security, and anything else gets TransportCredentialOnly, which sends
-            // Basic credentials over plain HTTP.
-            var binding = url.StartsWith("https:", StringComparison.InvariantCultureIgnoreCase)
+            // Basic credentials in clear over plain HTTP, so it is refused beyond this machine.
+            var secure = url.StartsWith("https:", StringComparison.InvariantCultureIgnoreCase);
+            if (!secure && !new Uri(url).IsLoopback)
+                throw new InvalidOperationException("Url inválida: use https");
+
+            var binding = secure
                               ? BasicHttpsBinding
                               : BasicHttpBinding;
 
@@ -152,14 +156,17 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
             if (!response.IsValid)
                 return response;
 
-            var client = CreateClient();
+            APIServiceLayerClient client = null;
 
             try
             {
-                // Network, authentication and service faults are all caught below and become
-                // errors on the response, so callers read the outcome from response.IsValid rather
-                // than from an exception.
-                client.CheckCredentials();
+                // Network, authentication and service faults, and an address that CreateClient
+                // refuses, are all caught below and become errors on the response, so callers read
+                // the outcome from response.IsValid rather than from an exception.
+                client = CreateClient();
+                // A reply that reports the credentials invalid is an error too.
+                if (!client.CheckCredentials().IsValid)
+                    return response.AddError("Credenciais inválidas", "");
                 // This logs the address as typed, not the expanded service address built by
                 // CreateClient.
                 response.TraceInformation("Conectado em {0}", uriResult);
@@ -167,6 +174,11 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
             catch (Exception ex)
             {
                 response.AddError(ex.Message, "");
+            }
+            finally
+            {
+                // Releases the channel, whether the call was answered or failed.
+                client?.Abort();
             }
 
             return response;
@@ -201,12 +213,13 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
             for (var i = 1; i <= times; i++)
             {
                 response.TraceInformation("Conectando em {0}", uri.ToString());
+                APIServiceLayerClient client = null;
 
                 try
                 {
                     // A new client per attempt means a channel faulted by a failed attempt is not
-                    // reused.
-                    var client = CreateClient();
+                    // reused; each is released in the finally below.
+                    client = CreateClient();
 
                     using (var ms = new MemoryStream())
                     {
@@ -377,9 +390,10 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                         if (replaceExistingImage)
                             request.ReplaceExistingMedia = true;
 
-                        // A call that returns without throwing counts as success; the reply's
-                        // content is not checked.
+                        // A reply that reports the save as failed is an error, and is not retried.
                         imageResponse = client.SaveCatalogMedia(request);
+                        if (!imageResponse.IsValid)
+                            response.TraceError(@"Upload recusado pelo serviço. Produto: {0}", request.ProductID);
 
                         // Returning here disposes the stream and ends the retry loop on the first
                         // attempt that does not throw.
@@ -392,6 +406,10 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                     // recorded.
                     if (i == times)
                         response.TraceError(ex, @"Erro ao realizar o upload. Tentativa: {0}", i);
+                }
+                finally
+                {
+                    client?.Abort();
                 }
             }
 
@@ -416,7 +434,7 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                 return response;
             }
 
-            // One client serves all attempts of this search.
+            // One client serves all attempts of this search, and is released after them.
             var client = CreateClient();
 
             var times = 10;
@@ -487,6 +505,7 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                 }
             }
 
+            client.Abort();
             return response;
         }
     }
