@@ -155,7 +155,7 @@ namespace DALRALIA.Store.ImageUploader.Tests
 
             var parse = new ConvertEventArgs(new[] { " a=b=c ", "", "semigual", "x=" }, typeof(NameValuePair[]));
             ControlDataBinding.TextBoxToNameValuePairParse(null, parse);
-            Assert.Equal(new[] { "a:b", "x:" }, ((NameValuePair[])parse.Value).Select(x => x.Name + ":" + x.Value));
+            Assert.Equal(new[] { "a:b=c", "x:" }, ((NameValuePair[])parse.Value).Select(x => x.Name + ":" + x.Value));
 
             var other = new ConvertEventArgs("texto", typeof(string));
             ControlDataBinding.TextBoxToNameValuePairParse(null, other);

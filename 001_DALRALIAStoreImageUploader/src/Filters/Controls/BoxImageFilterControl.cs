@@ -102,6 +102,7 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls
                 // 5 px top and bottom, so a 15-px-high item gets a 5-px-high swatch.
                 graphics.DrawString(n.Value, font, Brushes.Black, (float)rectangle.X, rectangle.Top);
                 graphics.FillRectangle(brush, rectangle.X + 110, rectangle.Y + 5, rectangle.Width - 10, rectangle.Height - 10);
+                brush.Dispose();
             }
         }
     }

@@ -69,6 +69,7 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls
                 var brush = new SolidBrush(color);
                 graphics.DrawString(n.Value, font, Brushes.Black, (float)rectangle.X, rectangle.Top);
                 graphics.FillRectangle(brush, rectangle.X + 110, rectangle.Y + 5, rectangle.Width - 10, rectangle.Height - 10);
+                brush.Dispose();
             }
         }
     }

@@ -182,6 +182,7 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls
                 // Fill in color behing it
 
                 g.FillRectangle(b1, rect.X + 110, rect.Y + 5, rect.Width - 10, rect.Height - 10);
+                b1.Dispose();
             }
         }
 

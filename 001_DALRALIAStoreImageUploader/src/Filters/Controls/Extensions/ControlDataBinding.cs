@@ -40,15 +40,14 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls.Extensions
             var array = (string[])e.Value;
 
             // Only spaces are trimmed, and blank lines or lines without '=' are dropped. The value
-            // is the text between the first and second '=', so "a=b=c" gives Name "a" and Value
-            // "b".
+            // is all the text after the first '=', so "a=b=c" gives Name "a" and Value "b=c".
             e.Value = array.Select(x => x.Trim(' '))
                 .Where(x => !String.IsNullOrEmpty(x) && x.Contains('='))
                 .Select(x =>
                     {
                         var nv = new NameValuePair();
-                        nv.Name = x.Split('=')[0];
-                        nv.Value = x.Split('=')[1];
+                        nv.Name = x.Split(new[] { '=' }, 2)[0];
+                        nv.Value = x.Split(new[] { '=' }, 2)[1];
                         return nv;
                     }).ToArray();
         }
