@@ -67,9 +67,9 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "ResizeImageFilterControl";
             this.Size = new System.Drawing.Size(313, 237);
-            this.MouseEnter += new System.EventHandler(this.ResizeImageFilterControl_MouseEnter);
-            this.MouseLeave += new System.EventHandler(this.ResizeImageFilterControl_MouseLeave);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ResizeImageFilterControl_MouseMove);
+            this.MouseEnter += new System.EventHandler(this.CropImageFilterControl_MouseEnter);
+            this.MouseLeave += new System.EventHandler(this.CropImageFilterControl_MouseLeave);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.CropImageFilterControl_MouseMove);
             this.groupBox.ResumeLayout(false);
             this.groupBox.PerformLayout();
             this.ResumeLayout(false);

@@ -38,17 +38,17 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls
         /// Passes the control's own mouse-enter to the base class handling. The leave handler below
         /// does the same.
         /// </summary>
-        private void ResizeImageFilterControl_MouseEnter(object sender, EventArgs e)
+        private void CropImageFilterControl_MouseEnter(object sender, EventArgs e)
         {
             this.ImageFilterControlBaseMouseEnter(sender, e);
         }
 
-        private void ResizeImageFilterControl_MouseLeave(object sender, EventArgs e)
+        private void CropImageFilterControl_MouseLeave(object sender, EventArgs e)
         {
             this.ImageFilterControlBaseMouseLeave(sender, e);
         }
 
-        private void ResizeImageFilterControl_MouseMove(object sender, MouseEventArgs e)
+        private void CropImageFilterControl_MouseMove(object sender, MouseEventArgs e)
         {
             
         }
