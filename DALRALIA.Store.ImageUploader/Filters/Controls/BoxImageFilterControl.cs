@@ -94,13 +94,13 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls
             var rectangle = e.Bounds;
             if (e.Index >= 0)
             {
-                var n = (KeyValuePair<KnownColor, string>)((ComboBox)sender).Items[e.Index];
+                var item = (KeyValuePair<KnownColor, string>)((ComboBox)sender).Items[e.Index];
                 var font = ((ComboBox)sender).Font;
-                var color = Color.FromKnownColor(n.Key);
+                var color = Color.FromKnownColor(item.Key);
                 var brush = new SolidBrush(color);
                 // The name is drawn in black at the left. The swatch starts 110 px in and is inset
                 // 5 px top and bottom, so a 15-px-high item gets a 5-px-high swatch.
-                graphics.DrawString(n.Value, font, Brushes.Black, (float)rectangle.X, rectangle.Top);
+                graphics.DrawString(item.Value, font, Brushes.Black, rectangle.X, rectangle.Top);
                 graphics.FillRectangle(brush, rectangle.X + 110, rectangle.Y + 5, rectangle.Width - 10, rectangle.Height - 10);
                 brush.Dispose();
             }

@@ -63,11 +63,11 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls
             var rectangle = e.Bounds;
             if (e.Index >= 0)
             {
-                var n = (KeyValuePair<KnownColor, string>)((ComboBox)sender).Items[e.Index];
+                var item = (KeyValuePair<KnownColor, string>)((ComboBox)sender).Items[e.Index];
                 var font = ((ComboBox)sender).Font;
-                var color = Color.FromKnownColor(n.Key);
+                var color = Color.FromKnownColor(item.Key);
                 var brush = new SolidBrush(color);
-                graphics.DrawString(n.Value, font, Brushes.Black, (float)rectangle.X, rectangle.Top);
+                graphics.DrawString(item.Value, font, Brushes.Black, rectangle.X, rectangle.Top);
                 graphics.FillRectangle(brush, rectangle.X + 110, rectangle.Y + 5, rectangle.Width - 10, rectangle.Height - 10);
                 brush.Dispose();
             }

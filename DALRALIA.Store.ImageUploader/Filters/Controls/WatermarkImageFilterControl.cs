@@ -76,9 +76,9 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls
             // Checking the matching button raises RadioButtonCheckedChanged, which writes the same
             // DockImage back. If no tag matches, the previously checked button (Center by default)
             // stays checked.
-            foreach (var checkBox in _dockRadioButtons)
-                if ((DockImageType)checkBox.Tag == Filter.DockImage)
-                    checkBox.Checked = true;
+            foreach (var radioButton in _dockRadioButtons)
+                if ((DockImageType)radioButton.Tag == Filter.DockImage)
+                    radioButton.Checked = true;
 
             return true;
         }
@@ -89,11 +89,11 @@ namespace DALRALIA.Store.ImageUploader.Filters.Controls
 
         private void RadioButtonCheckedChanged(object sender, EventArgs e)
         {
-            var checkBox = (RadioButton)sender;
+            var radioButton = (RadioButton)sender;
             // CheckedChanged fires on both the unchecked and the newly checked button, so only the
             // checked one writes DockImage.
-            if (checkBox.Checked)
-                Filter.DockImage = (DockImageType)checkBox.Tag;
+            if (radioButton.Checked)
+                Filter.DockImage = (DockImageType)radioButton.Tag;
         }
 
         private void ButtonOpenFileClick(object sender, EventArgs e)
