@@ -259,8 +259,6 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                             Quality = imageContext.InputImage.Quality
                         };
 
-                        SaveCatalogMediaResponse imageResponse;
-
                         // "Variation" wins over "Variacao" when both keys are present.
                         if (imageContext.Parameters.ContainsKey(@"Variation"))
                         {
@@ -277,39 +275,20 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                                 // Size" gives {"Color", "Size"}.
                                 var variations =
                                     new System.Collections.Generic.HashSet<string>(
-                                        imageContext.Parameters["Variation"].Split(new[] { ',', ' ', ';' },
-                                                                                   StringSplitOptions.
-                                                                                       RemoveEmptyEntries),
+                                        imageContext.Parameters["Variation"].Split(new[] { ',', ' ', ';' }, StringSplitOptions.RemoveEmptyEntries),
                                         StringComparer.InvariantCultureIgnoreCase);
                                 // If the SKU has no property in the "variation" group, no
                                 // variation is attached, nothing is traced, and the upload goes to
                                 // the parent product.
-                                if (sku.MetadataValues.Where(
-                                                             x =>
-                                                             "variation".Equals(
-                                                                                x.PropertyGroup,
-                                                                                StringComparison
-                                                                                    .
-                                                                                    InvariantCultureIgnoreCase))
-                                       .Any())
+                                if (sku.MetadataValues.Where(x => "variation".Equals(x.PropertyGroup, StringComparison.InvariantCultureIgnoreCase))
+                                    .Any())
                                 {
                                     // An empty list (key present but blank) takes the first
                                     // "variation" property. Otherwise the first property whose
                                     // name is in the list wins, in the SKU's metadata order.
                                     var variation =
-                                        sku.MetadataValues.Where(
-                                                                 x =>
-                                                                 "variation".Equals(
-                                                                                    x
-                                                                                        .
-                                                                                        PropertyGroup,
-                                                                                    StringComparison
-                                                                                        .
-                                                                                        InvariantCultureIgnoreCase))
-                                           .Where(
-                                                  x =>
-                                                  variations.Count == 0 ||
-                                                  variations.Contains(x.PropertyName))
+                                        sku.MetadataValues.Where(x => "variation".Equals(x.PropertyGroup, StringComparison.InvariantCultureIgnoreCase))
+                                           .Where(x => variations.Count == 0 || variations.Contains(x.PropertyName))
                                            .FirstOrDefault();
 
                                     if (variation != null)
@@ -326,17 +305,9 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                                         // property, and the upload still goes ahead without a
                                         // variation.
                                         var allVariations = string.Join(",", sku.MetadataValues
-                                                                                .Where(x =>
-                                                                                       "variation".Equals(
-                                                                                                          x
-                                                                                                              .
-                                                                                                              PropertyGroup,
-                                                                                                          StringComparison
-                                                                                                              .
-                                                                                                              InvariantCultureIgnoreCase))
-                                                                                .Select(w => w.DisplayName));
-                                        response.TraceError(
-                                                            "Erro: Variação(ões) não encontrada(s) na configuração. Variação(ões): {0}",
+                                            .Where(x => "variation".Equals(x.PropertyGroup, StringComparison.InvariantCultureIgnoreCase))
+                                            .Select(w => w.DisplayName));
+                                        response.TraceError("Erro: Variação(ões) não encontrada(s) na configuração. Variação(ões): {0}",
                                                             allVariations);
                                     }
                                 }
@@ -391,7 +362,7 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                             request.ReplaceExistingMedia = true;
 
                         // A reply that reports the save as failed is an error, and is not retried.
-                        imageResponse = client.SaveCatalogMedia(request);
+                        var imageResponse = client.SaveCatalogMedia(request);
                         if (!imageResponse.IsValid)
                             response.TraceError(@"Upload recusado pelo serviço. Produto: {0}", request.ProductID);
 

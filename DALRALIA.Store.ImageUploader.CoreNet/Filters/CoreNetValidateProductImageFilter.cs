@@ -29,8 +29,8 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Filters {
         /// </summary>
         public override void DoProcess(ImageContext context) {
             CoreNetLayerConnectorProvider coreNetLayerProvider = context.Settings.ConnectorProvider as CoreNetLayerConnectorProvider;
-            if ((coreNetLayerProvider == null)) {
-                context.Response.TraceInformation("Filtro \'{0}\' executa apenas com conexões \'CoreNetLayerConnectorProvider\'.", this.FilterName);
+            if (coreNetLayerProvider == null) {
+                context.Response.TraceInformation("Filtro '{0}' executa apenas com conexões 'CoreNetLayerConnectorProvider'.", this.FilterName);
                 return;
             }
             // Create query

@@ -109,7 +109,6 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Filters.Controls {
     /// </summary>
     public class CoreNetValidateProductImageFilterControlDesignable : ImageFilterControlBase<CoreNetValidateProductImageFilter> {
         public CoreNetValidateProductImageFilterControlDesignable() {
-            return;
         }
     }
 }
