@@ -3,6 +3,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using DALRALIA.Framework.Drawing;
 using DALRALIA.Framework.Drawing.Connectors;
 using DALRALIA.Framework.Drawing.Connectors.Queries;
@@ -164,8 +165,10 @@ namespace DALRALIA.Store.ImageUploader.CoreNet.Connectors
                 // refuses, are all caught below and become errors on the response, so callers read
                 // the outcome from response.IsValid rather than from an exception.
                 client = CreateClient();
-                // A reply that reports the credentials invalid is an error too.
-                if (!client.CheckCredentials().IsValid)
+                // A reply that reports the credentials invalid is an error too. The call runs on a
+                // pool thread: on Mono, a reply awaited on the window's thread can be posted back to
+                // that blocked thread and never arrive.
+                if (!Task.Run(() => client.CheckCredentials()).GetAwaiter().GetResult().IsValid)
                     return response.AddError("Credenciais inválidas", "");
                 // This logs the address as typed, not the expanded service address built by
                 // CreateClient.
